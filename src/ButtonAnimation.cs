@@ -30,13 +30,13 @@ namespace CartoonShadow.Droid.Helpers
 				}
 			}
 		}
-		private void createLayoutAnimation(LinearLayout layoutLevel, int count, Boolean firstlaunch = false)
+		private void createLayoutAnimation(LinearLayout layoutLevel, int index, Boolean firstlaunch = false)
 		{
 			// Each row starts further left in proportion to its index. Before layout, Width is 0,
 			// so the row does not move.
-			Animation animation = new TranslateAnimation(-this.layout.Width * (count + 1), 0, 0, 0);
+			Animation animation = new TranslateAnimation(-this.layout.Width * (index + 1), 0, 0, 0);
 			// Duration grows with the index: row 2 takes (2+1)*250 = 750 ms.
-			animation.Duration = ((count + 1) * 250);
+			animation.Duration = ((index + 1) * 250);
 			animation.SetInterpolator(context, 17432585);
 			if (firstlaunch)
 			{
